@@ -1,4 +1,3 @@
-// The engine's part: plays level1.
 using UnityEngine;
 
 public static class Program

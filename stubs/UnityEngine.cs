@@ -1,8 +1,6 @@
 // Stands in for the Unity engine; no game time passes.
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine;
 
@@ -60,7 +58,7 @@ public class GameObject
 		return component;
 	}
 
-	public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+	public T GetComponent<T>() => (T)(object)components.Find(c => c is T);
 	public void SetActive(bool value) => activeSelf = value;
 	public bool CompareTag(string other) => tag == other;
 	public static GameObject Find(string name) => all.Find(o => o.name == name);
@@ -91,4 +89,4 @@ public static class Application
 	}
 }
 
-public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
+public static class Debug { public static void Log(object message) => System.Console.WriteLine(message); }

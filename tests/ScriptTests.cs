@@ -79,6 +79,7 @@ public class ScriptTests
 		buttons.doPurchase();
 		buttons.doRestore();
 		Assert.EndsWith("Not paid\nNothing to restore\n", log.ToString());
+		Assert.Equal(0, PlayerPrefs.GetInt("rMvDsWnD"));
 	}
 
 	[Fact]
