@@ -9,9 +9,9 @@ public static class Program
 		var player = new GameObject("player") { tag = "Player" };
 		var goal = new GameObject("goal").AddComponent<TriggerBasic>();
 		goal.gameObject.AddComponent<Collider>();
-		goal.confetti1 = Effect("confetti1");
-		goal.confetti2 = Effect("confetti2");
-		goal.lightShow = Effect("lightShow");
+		goal.confetti1 = Effect();
+		goal.confetti2 = Effect();
+		goal.lightShow = Effect();
 		goal.otherEndScript = player.AddComponent<beatLevel>();
 		goal.otherEndScript.nextLevel = "level2";
 		goal.StartCoroutine(goal.OnTriggerEnter(player.AddComponent<Collider>()));
@@ -19,5 +19,10 @@ public static class Program
 			+ (goal.confetti1[0].activeSelf && goal.confetti2[0].activeSelf && goal.lightShow[0].activeSelf));
 	}
 
-	static GameObject[] Effect(string name) => new[] { new GameObject(name) { activeSelf = false } };
+	static GameObject[] Effect()
+	{
+		var effect = new GameObject("effect");
+		effect.SetActive(false);
+		return new[] { effect };
+	}
 }

@@ -42,7 +42,7 @@ public class GameObject
 	List<Component> components = new();
 	public string name, tag;
 	public Transform transform;
-	public bool activeSelf = true;
+	public bool activeSelf { get; private set; } = true;
 
 	public GameObject(string name)
 	{
