@@ -24,16 +24,14 @@ public class menuDeathManager : MonoBehaviour
 
 	public virtual void  receivePurchaseStatus( bool state  )
 	{
-		float newYCoord = 0.09f;
 		if (state)
 		{
 			txtrObj.GetComponent<Renderer>().material.mainTexture = txtr;
 			Vector3 pos = retryPos.transform.localPosition;
-			pos.y = newYCoord;
+			pos.y = 0.09f;
 			retryPos.transform.localPosition = pos;
-			newYCoord = -0.46f;
 			Vector3 posExit = exitPos.transform.localPosition;
-			posExit.y = newYCoord;
+			posExit.y = -0.46f;
 			exitPos.transform.localPosition = posExit;
 		}
 		else
