@@ -4,20 +4,20 @@ using UnityEngine;
 [Serializable]
 public class iapMessenger : MonoBehaviour
 {
-	private GameObject getWindow;
+	private GameObject iabManager;
 
 	public virtual void  Start()
 	{
-		getWindow = GameObject.Find("iabManager");
+		iabManager = GameObject.Find("iabManager");
 	}
 
 	public virtual void  doPurchase()
 	{
-		getWindow.SendMessage("purchaseRemoveAds");
+		iabManager.SendMessage("purchaseRemoveAds");
 	}
 
 	public virtual void  doRestore()
 	{
-		getWindow.SendMessage("restorePurchases");
+		iabManager.SendMessage("restorePurchases");
 	}
 }
